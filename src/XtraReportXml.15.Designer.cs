@@ -1,5 +1,5 @@
 namespace DevexUserDefinedTemplates {
-    public class XtraReportXml : DevExpress.XtraReports.UI.XtraReport {
+    public partial class XtraReportXml : DevExpress.XtraReports.UI.XtraReport {
         private void InitializeComponentPart68() {
             DevExpress.XtraReports.UI.XRControl[] controlArray277;
             DevExpress.XtraReports.UI.XRTableRow[] xrTableRowArray229;

@@ -707,5 +707,8 @@ namespace DevexUserDefinedTemplates {
         #endregion
 
         #endregion
+
+        private void xrTableCell4238_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+        }
     }
 }

@@ -5,7 +5,6 @@ using DevExpress.XtraPrinting.Shape;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
-using SchemaValidator;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

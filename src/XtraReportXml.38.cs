@@ -6,7 +6,6 @@ using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using static SchemaValidatorWithPreview.SchemaValidatorForm;
 
 
 

@@ -1,0 +1,49 @@
+using System.IO;
+using goAMLXValidator;
+using Xunit;
+
+namespace SchemaValidatorWithPreview.Tests {
+    public class Form1Tests {
+        private static Form1 FormFor(string xml) {
+            var form = new Form1();
+            Gui.Box(form, "txtschema").Text = Gui.Data("report.xsd");
+            Gui.Box(form, "txtXML").Text = xml;
+            return form;
+        }
+
+        [Fact]
+        public void Process_reports_a_valid_file_as_valid() {
+            using (Form1 form = FormFor(Gui.Data("valid.xml"))) {
+                Gui.Click(form, "btnProcess_Click");
+                Assert.Equal("valid", Gui.Box(form, "txtResult").Text);
+            }
+        }
+
+        [Fact]
+        public void Process_lists_each_fault_with_its_line_numbering_from_one_on_every_run() {
+            using (Form1 form = FormFor(Gui.Data("invalid.xml"))) {
+                Gui.Click(form, "btnProcess_Click");
+                string first = Gui.Box(form, "txtResult").Text;
+                Assert.StartsWith("Error #:1 Line Number: 3 ", first);
+                Assert.Contains("Error #:2 Line Number: 10 ", first);
+                Assert.DoesNotContain("Error #:3", first);
+
+                Gui.Click(form, "btnProcess_Click");
+                Assert.Equal(first, Gui.Box(form, "txtResult").Text);
+            }
+        }
+
+        [Fact]
+        public void Fix_dates_turns_1800_into_1900_in_the_named_file() {
+            string folder = Gui.TempFolder();
+            string xml = Path.Combine(folder, "report.xml");
+            File.Copy(Gui.Data("valid.xml"), xml);
+            using (Form1 form = FormFor(xml))
+                Gui.Click(form, "cbFixDates_Click");
+            string text = File.ReadAllText(xml);
+            Directory.Delete(folder, true);
+            Assert.Contains("<submission_date>1900-03-01T00:00:00</submission_date>", text);
+            Assert.DoesNotContain("1800-", text);
+        }
+    }
+}
