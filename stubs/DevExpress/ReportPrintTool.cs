@@ -35,6 +35,7 @@ namespace DevExpress.XtraReports.UI {
             var window = new Form { Text = "Preview", Size = new Size(1000, 700) };
             window.Controls.Add(text);
             window.Show();
+            text.Select(0, 0);
         }
 
         /// <summary>
@@ -64,8 +65,11 @@ namespace DevExpress.XtraReports.UI {
             }
         }
 
+        /// <summary>
+        /// A band's controls print from top to bottom, as the report lays them out.
+        /// </summary>
         private static void PrintControls(Band band, List<KeyValuePair<string, DataRow>> scopes, List<string> lines) {
-            foreach (XRControl control in band.Controls.Where(control => control.Visible)) {
+            foreach (XRControl control in band.Controls.Where(control => control.Visible).OrderBy(control => control.LocationFloat.Y)) {
                 var table = control as XRTable;
                 if (table == null)
                     lines.Add(TextOf(control, scopes));

@@ -25,7 +25,10 @@ namespace DevExpress.XtraReports.UI {
         public PointFloat LocationFloat { get; set; }
         public SizeF SizeF { get; set; }
         public float HeightF { get; set; }
-        public Point Location { get; set; }
+        public Point Location {
+            get { return Point.Round(new PointF(LocationFloat.X, LocationFloat.Y)); }
+            set { LocationFloat = new PointFloat(value.X, value.Y); }
+        }
         public Size Size { get; set; }
         public BorderSide Borders { get; set; }
         public Color BorderColor { get; set; }
