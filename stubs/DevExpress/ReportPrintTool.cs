@@ -79,10 +79,12 @@ namespace DevExpress.XtraReports.UI {
         }
 
         /// <summary>
-        /// A control bound by a "Text" binding shows that column of the row that the binding's
-        /// path, less its last part, names; other controls show their own text.
+        /// Raises the control's BeforePrint first. A control bound by a "Text" binding shows that
+        /// column of the row that the binding's path, less its last part, names; other controls
+        /// show their own text.
         /// </summary>
         private static string TextOf(XRControl control, List<KeyValuePair<string, DataRow>> scopes) {
+            control.OnBeforePrint();
             XRBinding binding = control.DataBindings.FirstOrDefault(b => b.PropertyName == "Text");
             if (binding == null)
                 return control.Text;

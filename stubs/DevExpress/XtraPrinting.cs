@@ -5,19 +5,10 @@ namespace DevExpress.XtraPrinting {
 
     public enum TextAlignment { TopLeft, TopCenter, MiddleLeft, MiddleCenter }
 
+    /// <summary>
+    /// Padding only shapes the printed page, which the stand-in's text preview does not draw.
+    /// </summary>
     public struct PaddingInfo {
-        public PaddingInfo(int left, int right, int top, int bottom, float dpi) {
-            Left = left;
-            Right = right;
-            Top = top;
-            Bottom = bottom;
-            Dpi = dpi;
-        }
-
-        public int Left { get; }
-        public int Right { get; }
-        public int Top { get; }
-        public int Bottom { get; }
-        public float Dpi { get; }
+        public PaddingInfo(int left, int right, int top, int bottom, float dpi) { }
     }
 }

@@ -39,6 +39,10 @@ namespace DevExpress.XtraReports.UI {
         public TextAlignment TextAlignment { get; set; }
         public event PrintEventHandler BeforePrint;
 
+        internal void OnBeforePrint() {
+            BeforePrint?.Invoke(this, new PrintEventArgs());
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
     }
