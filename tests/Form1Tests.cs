@@ -34,16 +34,35 @@ namespace SchemaValidatorWithPreview.Tests {
         }
 
         [Fact]
-        public void Fix_dates_turns_1800_into_1900_in_the_named_file() {
+        public void Process_counts_a_schema_warning_as_an_error() {
+            string folder = Gui.TempFolder();
+            string xml = Path.Combine(folder, "note.xml");
+            File.WriteAllText(xml, "<note xmlns=\"urn:other\">no schema for this namespace</note>");
+            string result;
+            using (Form1 form = FormFor(xml)) {
+                Gui.Click(form, "btnProcess_Click");
+                result = Gui.Box(form, "txtResult").Text;
+            }
+            Directory.Delete(folder, true);
+            Assert.StartsWith("Error #:1 Line Number: 1 ", result);
+        }
+
+        [Fact]
+        public void Fix_dates_turns_1800_into_1900_in_an_xml_file_only() {
             string folder = Gui.TempFolder();
             string xml = Path.Combine(folder, "report.xml");
+            string txt = Path.Combine(folder, "report.txt");
             File.Copy(Gui.Data("valid.xml"), xml);
-            using (Form1 form = FormFor(xml))
-                Gui.Click(form, "cbFixDates_Click");
-            string text = File.ReadAllText(xml);
+            File.Copy(Gui.Data("valid.xml"), txt);
+            foreach (string file in new[] { xml, txt })
+                using (Form1 form = FormFor(file))
+                    Gui.Click(form, "cbFixDates_Click");
+            string fixedText = File.ReadAllText(xml);
+            string otherText = File.ReadAllText(txt);
             Directory.Delete(folder, true);
-            Assert.Contains("<submission_date>1900-03-01T00:00:00</submission_date>", text);
-            Assert.DoesNotContain("1800-", text);
+            Assert.Contains("<submission_date>1900-03-01T00:00:00</submission_date>", fixedText);
+            Assert.DoesNotContain("1800-", fixedText);
+            Assert.Equal(File.ReadAllText(Gui.Data("valid.xml")), otherText);
         }
     }
 }
