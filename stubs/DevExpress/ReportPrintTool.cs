@@ -90,7 +90,7 @@ namespace DevExpress.XtraReports.UI {
                 return control.Text;
             int dot = binding.DataMember.LastIndexOf('.');
             string column = binding.DataMember.Substring(dot + 1);
-            DataRow row = dot < 0 ? null : RowsOf(binding.DataMember.Substring(0, dot), scopes).FirstOrDefault();
+            DataRow row = RowsOf(binding.DataMember.Substring(0, dot), scopes).FirstOrDefault();
             object value = row != null && row.Table.Columns.Contains(column) ? row[column] : "";
             return string.IsNullOrEmpty(binding.FormatString) ? Convert.ToString(value) : string.Format(binding.FormatString, value);
         }
@@ -105,10 +105,8 @@ namespace DevExpress.XtraReports.UI {
                 if (path != scopePath && !path.StartsWith(scopePath + "."))
                     continue;
                 IEnumerable<DataRow> rows = new[] { scopes[i].Value }.Where(row => row != null);
-                foreach (string relation in path.Substring(scopePath.Length).Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries)) {
-                    string name = relation;
-                    rows = rows.Where(row => row.Table.ChildRelations.Contains(name)).SelectMany(row => row.GetChildRows(name));
-                }
+                foreach (string relation in path.Substring(scopePath.Length).Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries))
+                    rows = rows.Where(row => row.Table.ChildRelations.Contains(relation)).SelectMany(row => row.GetChildRows(relation));
                 return rows;
             }
             return Enumerable.Empty<DataRow>();
