@@ -939,7 +939,7 @@ namespace DevexUserDefinedTemplates
             this.xrLabel929.StyleName = "HeaderCaption";
             this.xrLabel929.StylePriority.UseFont = false;
             this.xrLabel929.StylePriority.UseTextAlignment = false;
-            this.xrLabel929.Text = "From Account - Signatory Employer Identification";
+            this.xrLabel929.Text = "From Account - Signatory Identification";
             this.xrLabel929.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
             // DetailReport297
