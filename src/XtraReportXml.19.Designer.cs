@@ -504,7 +504,7 @@ namespace DevexUserDefinedTemplates
 			// 
 			this.xrTableCell4694.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
 			new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_activity.activity_report_parties.report_parties_report_party.repor" +
-			"t_party_account.account_t_entity.t_entity_director_id.birth_place")});
+			"t_party_account.account_t_entity.t_entity_director_id.birthdate", "{0:dd/MM/yyyy}")});
 			this.xrTableCell4694.Name = "xrTableCell4694";
 			this.xrTableCell4694.StyleName = "BoundFields";
 			this.xrTableCell4694.Text = "xrTableCell126";
