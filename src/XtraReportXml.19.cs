@@ -991,7 +991,7 @@ namespace DevexUserDefinedTemplates {
             // 
             this.xrTableCell1433.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_involved_parties.involved_parties_party.pa" +
-                        "rty_account_my_client.account_my_client_t_entity.business_closed", "{0:dd/MM/yy" +
+                        "rty_account_my_client.account_my_client_t_entity.date_business_closed", "{0:dd/MM/yy" +
                         "yy}")});
             this.xrTableCell1433.Name = "xrTableCell1433";
             this.xrTableCell1433.StyleName = "BoundFields";
