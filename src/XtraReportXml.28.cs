@@ -778,7 +778,7 @@ namespace DevexUserDefinedTemplates
             this.xrLabel47.StylePriority.UseForeColor = false;
             this.xrLabel47.StylePriority.UsePadding = false;
             this.xrLabel47.StylePriority.UseTextAlignment = false;
-            this.xrLabel47.Text = "Reporting Person Identification";
+            this.xrLabel47.Text = "From MyClient - Conductor Identification";
             this.xrLabel47.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
             // xrTable194
