@@ -407,7 +407,8 @@ namespace DevexUserDefinedTemplates
             // xrTableCell2482
             // 
             this.xrTableCell2482.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_reporting_person.date_deceased", "{0:dd/MM/yyyy}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_from_my_client.t_from_my_client_from_acc" +
+                    "ount.from_account_signatory.signatory_t_person.date_deceased", "{0:dd/MM/yyyy}")});
             this.xrTableCell2482.Name = "xrTableCell2482";
             this.xrTableCell2482.StyleName = "BoundFields";
             this.xrTableCell2482.Text = "xrTableCell138";
