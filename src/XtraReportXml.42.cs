@@ -244,7 +244,7 @@ namespace DevexUserDefinedTemplates
             this.xrLabel99.StylePriority.UseForeColor = false;
             this.xrLabel99.StylePriority.UsePadding = false;
             this.xrLabel99.StylePriority.UseTextAlignment = false;
-            this.xrLabel99.Text = "From MyClient Person Identification";
+            this.xrLabel99.Text = "To MyClient Person Identification";
             this.xrLabel99.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrTable292
