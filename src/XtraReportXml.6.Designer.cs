@@ -428,7 +428,8 @@ namespace DevexUserDefinedTemplates
             this.xrTableCell686.Text = "Id Number:";
             this.xrTableCell686.Weight = 0.5D;
             this.xrTableCell687.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_reporting_person.id_number")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_from.t_from_from_account.from_account_si" +
+                        "gnatory.signatory_t_person.id_number")});
             this.xrTableCell687.Name = "xrTableCell687";
             this.xrTableCell687.StyleName = "BoundFields";
             this.xrTableCell687.Text = "xrTableCell146";
