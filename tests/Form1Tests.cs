@@ -48,6 +48,20 @@ namespace SchemaValidatorWithPreview.Tests {
         }
 
         [Fact]
+        public void Process_shows_why_a_badly_formed_file_could_not_be_validated() {
+            string folder = Gui.TempFolder();
+            string xml = Path.Combine(folder, "broken.xml");
+            File.WriteAllText(xml, "<report><rentity_id>15</rentity_id><submission_code>E");
+            string result;
+            using (Form1 form = FormFor(xml)) {
+                Gui.Click(form, "btnProcess_Click");
+                result = Gui.Box(form, "txtResult").Text;
+            }
+            Directory.Delete(folder, true);
+            Assert.StartsWith("Error attempting to validate against schema \n\n", result);
+        }
+
+        [Fact]
         public void Fix_dates_turns_1800_into_1900_in_an_xml_file_only() {
             string folder = Gui.TempFolder();
             string xml = Path.Combine(folder, "report.xml");

@@ -67,8 +67,7 @@ namespace goAMLXValidator {
                 _sbResult = new StringBuilder();
                 intErrorCount = 0;
                 // A false result can come from schema errors or from an exception inside
-                // ValidateXMLDoc; in the second case the buffer may be empty and the box shows
-                // nothing.
+                // ValidateXMLDoc; in the second case the buffer holds the exception text.
                 if (!ValidateXMLDoc("CTR")) {
                     txtResult.Text = _sbResult.ToString();
                 } else {
@@ -125,6 +124,7 @@ namespace goAMLXValidator {
 
             } catch (Exception ex) {
                 message = message + "Error attempting to validate against schema \n\n" + ex.Message;
+                _sbResult.Append("Error attempting to validate against schema \n\n" + ex.Message);
             }
 
             return blnResult;
