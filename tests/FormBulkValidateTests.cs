@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using goAMLXValidator;
 using Xunit;
 
@@ -14,8 +16,6 @@ namespace SchemaValidatorWithPreview.Tests {
             File.Copy(Gui.Data("valid.xml"), Path.Combine(root, "valid.xml"));
             File.Copy(Gui.Data("invalid.xml"), Path.Combine(root, "invalid.xml"));
             File.WriteAllText(Path.Combine(root, "empty.xml"), "");
-            // Badly formed with no schema fault before the break: the parse failure leaves the
-            // error buffer empty, which ValidateFile counts as valid.
             File.WriteAllText(Path.Combine(root, "broken.xml"), "<report><rentity_id>15</rentity_id><submission_code>E");
             File.WriteAllText(Path.Combine(root, "notes.txt"), "<report/>");
             File.Copy(Gui.Data("invalid.xml"), Path.Combine(sub, "nested.xml"));
@@ -29,7 +29,7 @@ namespace SchemaValidatorWithPreview.Tests {
                 result = Gui.Box(form, "txtResult").Text;
             }
 
-            string[] invalid = { Path.Combine(root, "invalid.xml"), Path.Combine(root, "empty.xml"), Path.Combine(sub, "nested.xml") };
+            string[] invalid = { Path.Combine(root, "invalid.xml"), Path.Combine(root, "empty.xml"), Path.Combine(root, "broken.xml"), Path.Combine(sub, "nested.xml") };
             string[] listed = File.ReadAllText(Path.Combine(root, "AllInvalidFiles.txt"))
                 .Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(invalid.OrderBy(f => f), listed.OrderBy(f => f));
@@ -38,11 +38,22 @@ namespace SchemaValidatorWithPreview.Tests {
             Assert.StartsWith("Error #:1 Line Number: 3 ", File.ReadAllText(Path.Combine(root, "invalid_invalid.txt")));
             Assert.StartsWith("Error #:1 Line Number: 3 ", File.ReadAllText(Path.Combine(sub, "nested_invalid.txt")));
             Assert.Equal("Invalid XML: Not Well Formed", File.ReadAllText(Path.Combine(root, "empty_invalid.txt")));
+            Assert.StartsWith("Invalid XML: ", File.ReadAllText(Path.Combine(root, "broken_invalid.txt")));
             Assert.False(File.Exists(Path.Combine(root, "valid_invalid.txt")));
-            Assert.False(File.Exists(Path.Combine(root, "broken_invalid.txt")));
             Assert.False(File.Exists(Path.Combine(root, "notes_invalid.txt")));
             Assert.False(File.Exists(Path.Combine(deeper, "too_deep_invalid.txt")));
             Directory.Delete(root, true);
+        }
+
+        [Fact]
+        public void Validate_folder_gives_the_button_back_when_the_folder_is_gone() {
+            using (var form = new FormBulkValidate()) {
+                Gui.Box(form, "txtschema").Text = Gui.Data("report.xsd");
+                Gui.Box(form, "txtXML").Text = Path.Combine(Path.GetTempPath(), "svwp-gone-" + Guid.NewGuid().ToString("N"));
+                Gui.Click(form, "cbBulkValidate_Click");
+                var button = (Control)typeof(FormBulkValidate).GetField("cbBulkValidate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.True(button.Enabled);
+            }
         }
     }
 }

@@ -141,7 +141,7 @@ namespace goAMLXValidator {
                 settings.ValidationFlags = XmlSchemaValidationFlags.ProcessInlineSchema | XmlSchemaValidationFlags.ProcessSchemaLocation | XmlSchemaValidationFlags.ReportValidationWarnings | XmlSchemaValidationFlags.ProcessIdentityConstraints | XmlSchemaValidationFlags.AllowXmlAttributes;
 
                 // An XmlException from badly formed input is thrown out of Read and caught below,
-                // so it returns false with nothing in _sbResult.
+                // where its message is added to _sbResult.
                 XmlReader reader = XmlReader.Create(xmlDoc, settings);              
 
                 while (reader.Read()) ;;
@@ -156,6 +156,7 @@ namespace goAMLXValidator {
 
             } catch (Exception ex) {
                 message = message + "Error attempting to Validation against schema \n\n" + ex.Message;
+                _sbResult.AppendLine("Invalid XML: " + ex.Message);
             }
 
             return blnResult;
@@ -229,15 +230,20 @@ namespace goAMLXValidator {
             this.Cursor = Cursors.WaitCursor;
             cbBulkValidate.Enabled = false;
 
-            // Empties the summary list before the run, since each invalid file is appended to it.
-            File.WriteAllText(txtXML.Text + "\\AllInvalidFiles.txt", "");
-            ProcessDir(txtXML.Text, 0);
-            // The summary is read back from disk, so the box lists exactly what was written during
-            // this run.
-            txtResult.Text = "Following files are invalid : \r\n" + File.ReadAllText(txtXML.Text + "\\AllInvalidFiles.txt");
-            cbBulkValidate.Enabled = true;
-            MessageBox.Show("All files have been processed!");
-            this.Cursor = Cursors.Arrow;
+            try {
+                // Empties the summary list before the run, since each invalid file is appended to it.
+                File.WriteAllText(txtXML.Text + "\\AllInvalidFiles.txt", "");
+                ProcessDir(txtXML.Text, 0);
+                // The summary is read back from disk, so the box lists exactly what was written during
+                // this run.
+                txtResult.Text = "Following files are invalid : \r\n" + File.ReadAllText(txtXML.Text + "\\AllInvalidFiles.txt");
+                MessageBox.Show("All files have been processed!");
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message);
+            } finally {
+                cbBulkValidate.Enabled = true;
+                this.Cursor = Cursors.Arrow;
+            }
         }
 
         /// <summary>
@@ -265,8 +271,7 @@ namespace goAMLXValidator {
                 else
                 {
 
-                    // A false result with an empty buffer, such as a parse failure caught inside
-                    // ValidateXMLDoc, falls through to "valid".
+                    // A false result with an empty buffer falls through to "valid".
                     if (!ValidateXMLDoc(sr.BaseStream,"CTR") && !string.IsNullOrEmpty(_sbResult.ToString()))
                     {
                         File.WriteAllText(sCurFile.Substring(0, sCurFile.Length - 4) + "_invalid.txt", _sbResult.ToString());
