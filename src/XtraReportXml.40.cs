@@ -446,7 +446,7 @@ namespace DevexUserDefinedTemplates {
             this.xrLabel92.StylePriority.UseForeColor = false;
             this.xrLabel92.StylePriority.UsePadding = false;
             this.xrLabel92.StylePriority.UseTextAlignment = false;
-            this.xrLabel92.Text = "From MyClient -  Account - Signatory Identification";
+            this.xrLabel92.Text = "To MyClient -  Account - Signatory Identification";
             this.xrLabel92.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
             // xrTable281
