@@ -9,7 +9,6 @@ namespace DevexUserDefinedTemplates {
         /// Runtime Code
         /// </summary>
         private void InitializeComponentPart72() {
-            DevExpress.XtraReports.UI.XRBinding[] xRBindingArray10;
             this.xrTableCell4174.Weight = 0.2512860333478009D;
             this.DetailReport294.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
             this.Detail295,
@@ -46,45 +45,39 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4194});
             this.xrTableRow660.Name = "xrTableRow660";
             this.xrTableRow660.Weight = 11.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4189.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_employer_phone_id.tph_contact_type")};
-            this.xrTableCell4189.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_employer_phone_id.tph_contact_type")});
             this.xrTableCell4189.Name = "xrTableCell4189";
             this.xrTableCell4189.Text = "xrTableCell1";
             this.xrTableCell4189.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4190.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_employer_phone_id.tph_communication_type")};
-            this.xrTableCell4190.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_employer_phone_id.tph_communication_type")});
             this.xrTableCell4190.Name = "xrTableCell4190";
             this.xrTableCell4190.Text = "xrTableCell3";
             this.xrTableCell4190.Weight = 0.74930421617296021D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4191.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_employer_phone_id.tph_country_prefix")};
-            this.xrTableCell4191.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_employer_phone_id.tph_country_prefix")});
             this.xrTableCell4191.Name = "xrTableCell4191";
             this.xrTableCell4191.Text = "xrTableCell4";
             this.xrTableCell4191.Weight = 0.37107570224338099D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4192.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_employer_phone_id.tph_number")};
-            this.xrTableCell4192.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_employer_phone_id.tph_number")});
             this.xrTableCell4192.Name = "xrTableCell4192";
             this.xrTableCell4192.Text = "xrTableCell5";
             this.xrTableCell4192.Weight = 0.52742593553331149D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4193.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_employer_phone_id.tph_extension")};
-            this.xrTableCell4193.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_employer_phone_id.tph_extension")});
             this.xrTableCell4193.Name = "xrTableCell4193";
             this.xrTableCell4193.Text = "xrTableCell6";
             this.xrTableCell4193.Weight = 0.2738303375244142D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4194.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_employer_phone_id.comments")};
-            this.xrTableCell4194.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_employer_phone_id.comments")});
             this.xrTableCell4194.Multiline = true;
             this.xrTableCell4194.Name = "xrTableCell4194";
             this.xrTableCell4194.Text = "xrTableCell7";
@@ -185,52 +178,45 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4208});
             this.xrTableRow662.Name = "xrTableRow662";
             this.xrTableRow662.Weight = 11.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4202.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_identification.type")};
-            this.xrTableCell4202.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_identification.type")});
             this.xrTableCell4202.Name = "xrTableCell4202";
             this.xrTableCell4202.Text = "xrTableCell57";
             this.xrTableCell4202.Weight = 0.11111111111111111D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4203.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_identification.expiry_date", "{0:dd/MM/yyyy}")};
-            this.xrTableCell4203.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_identification.expiry_date", "{0:dd/MM/yyyy}")});
             this.xrTableCell4203.Name = "xrTableCell4203";
             this.xrTableCell4203.Text = "xrTableCell59";
             this.xrTableCell4203.Weight = 0.22222222222222221D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4204.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_identification.issue_country")};
-            this.xrTableCell4204.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_identification.issue_country")});
             this.xrTableCell4204.Name = "xrTableCell4204";
             this.xrTableCell4204.Text = "xrTableCell61";
             this.xrTableCell4204.Weight = 0.18402774952076099D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4205.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_identification.issue_date", "{0:dd/MM/yyyy}")};
-            this.xrTableCell4205.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_identification.issue_date", "{0:dd/MM/yyyy}")});
             this.xrTableCell4205.Name = "xrTableCell4205";
             this.xrTableCell4205.Text = "xrTableCell62";
             this.xrTableCell4205.Weight = 0.14930558381257232D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4206.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_identification.issued_by")};
-            this.xrTableCell4206.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_identification.issued_by")});
             this.xrTableCell4206.Name = "xrTableCell4206";
             this.xrTableCell4206.Text = "xrTableCell63";
             this.xrTableCell4206.Weight = 0.19020063612196181D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4207.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_identification.number")};
-            this.xrTableCell4207.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_identification.number")});
             this.xrTableCell4207.Name = "xrTableCell4207";
             this.xrTableCell4207.Text = "xrTableCell64";
             this.xrTableCell4207.Weight = 0.2770060786494502D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4208.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_t_to.t_to_to_entity.to_entity_director_id.d" +
-                    "irector_id_identification.comments")};
-            this.xrTableCell4208.DataBindings.AddRange(xRBindingArray10);
+                    "irector_id_identification.comments")});
             this.xrTableCell4208.Name = "xrTableCell4208";
             this.xrTableCell4208.Text = "xrTableCell71";
             this.xrTableCell4208.Weight = 0.53279328522858788D;
@@ -345,10 +331,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4209.StyleName = "ActiveCaption";
             this.xrTableCell4209.Text = "Currency Code:";
             this.xrTableCell4209.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4210.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.currency" +
-                    "_code")};
-            this.xrTableCell4210.DataBindings.AddRange(xRBindingArray10);
+                    "_code")});
             this.xrTableCell4210.Name = "xrTableCell4210";
             this.xrTableCell4210.StyleName = "BoundFields";
             this.xrTableCell4210.Text = "xrTableCell116";
@@ -357,10 +342,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4211.StyleName = "ActiveCaption";
             this.xrTableCell4211.Text = "Description:";
             this.xrTableCell4211.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4212.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.descript" +
-                    "ion")};
-            this.xrTableCell4212.DataBindings.AddRange(xRBindingArray10);
+                    "ion")});
             this.xrTableCell4212.Name = "xrTableCell4212";
             this.xrTableCell4212.StyleName = "BoundFields";
             this.xrTableCell4212.Text = "xrTableCell117";
@@ -369,10 +353,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4213.StyleName = "ActiveCaption";
             this.xrTableCell4213.Text = "Disposed Value:";
             this.xrTableCell4213.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4214.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.dispose" +
-                    "d_value")};
-            this.xrTableCell4214.DataBindings.AddRange(xRBindingArray10);
+                    "d_value")});
             this.xrTableCell4214.Name = "xrTableCell4214";
             this.xrTableCell4214.StyleName = "BoundFields";
             this.xrTableCell4214.Text = "xrTableCell118";
@@ -390,10 +373,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4215.StyleName = "ActiveCaption";
             this.xrTableCell4215.Text = "Estimated Value:";
             this.xrTableCell4215.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4216.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.estimat" +
-                    "ed_value")};
-            this.xrTableCell4216.DataBindings.AddRange(xRBindingArray10);
+                    "ed_value")});
             this.xrTableCell4216.Name = "xrTableCell4216";
             this.xrTableCell4216.StyleName = "BoundFields";
             this.xrTableCell4216.Text = "xrTableCell132";
@@ -402,10 +384,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4217.StyleName = "ActiveCaption";
             this.xrTableCell4217.Text = "Id Number:";
             this.xrTableCell4217.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4218.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.identif" +
-                    "ication_number")};
-            this.xrTableCell4218.DataBindings.AddRange(xRBindingArray10);
+                    "ication_number")});
             this.xrTableCell4218.Name = "xrTableCell4218";
             this.xrTableCell4218.StyleName = "BoundFields";
             this.xrTableCell4218.Text = "xrTableCell134";
@@ -414,10 +395,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4219.StyleName = "ActiveCaption";
             this.xrTableCell4219.Text = "Item Make:";
             this.xrTableCell4219.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4220.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.item_ma" +
-                    "ke")};
-            this.xrTableCell4220.DataBindings.AddRange(xRBindingArray10);
+                    "ke")});
             this.xrTableCell4220.Name = "xrTableCell4220";
             this.xrTableCell4220.StyleName = "BoundFields";
             this.xrTableCell4220.Text = "xrTableCell136";
@@ -435,10 +415,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4221.StyleName = "ActiveCaption";
             this.xrTableCell4221.Text = "Item Type:";
             this.xrTableCell4221.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4222.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.item_ty" +
-                    "pe")};
-            this.xrTableCell4222.DataBindings.AddRange(xRBindingArray10);
+                    "pe")});
             this.xrTableCell4222.Name = "xrTableCell4222";
             this.xrTableCell4222.StyleName = "BoundFields";
             this.xrTableCell4222.Text = "xrTableCell126";
@@ -447,10 +426,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4223.StyleName = "ActiveCaption";
             this.xrTableCell4223.Text = "Presently Registered To:";
             this.xrTableCell4223.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4224.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.present" +
-                    "ly_registered_to")};
-            this.xrTableCell4224.DataBindings.AddRange(xRBindingArray10);
+                    "ly_registered_to")});
             this.xrTableCell4224.Name = "xrTableCell4224";
             this.xrTableCell4224.StyleName = "BoundFields";
             this.xrTableCell4224.Text = "xrTableCell128";
@@ -459,10 +437,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4225.StyleName = "ActiveCaption";
             this.xrTableCell4225.Text = "Prev. Registered To:";
             this.xrTableCell4225.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4226.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.previo" +
-                    "usly_registered_to")};
-            this.xrTableCell4226.DataBindings.AddRange(xRBindingArray10);
+                    "usly_registered_to")});
             this.xrTableCell4226.Name = "xrTableCell4226";
             this.xrTableCell4226.StyleName = "BoundFields";
             this.xrTableCell4226.Text = "xrTableCell130";
@@ -480,10 +457,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4227.StyleName = "ActiveCaption";
             this.xrTableCell4227.Text = "Registration Date:";
             this.xrTableCell4227.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4228.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.regist" +
-                    "ration_date", "{0:dd/MM/yyyy}")};
-            this.xrTableCell4228.DataBindings.AddRange(xRBindingArray10);
+                    "ration_date", "{0:dd/MM/yyyy}")});
             this.xrTableCell4228.Name = "xrTableCell4228";
             this.xrTableCell4228.StyleName = "BoundFields";
             this.xrTableCell4228.Weight = 0.5D;
@@ -491,10 +467,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4229.StyleName = "ActiveCaption";
             this.xrTableCell4229.Text = "Registration No.:";
             this.xrTableCell4229.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4230.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.regist" +
-                    "ration_number")};
-            this.xrTableCell4230.DataBindings.AddRange(xRBindingArray10);
+                    "ration_number")});
             this.xrTableCell4230.Name = "xrTableCell4230";
             this.xrTableCell4230.StyleName = "BoundFields";
             this.xrTableCell4230.Text = "xrTableCell122";
@@ -503,9 +478,8 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4231.StyleName = "ActiveCaption";
             this.xrTableCell4231.Text = "Size:";
             this.xrTableCell4231.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.size")};
-            this.xrTableCell4232.DataBindings.AddRange(xRBindingArray10);
+            this.xrTableCell4232.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.size")});
             this.xrTableCell4232.Name = "xrTableCell4232";
             this.xrTableCell4232.StyleName = "BoundFields";
             this.xrTableCell4232.Text = "xrTableCell124";
@@ -523,10 +497,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4233.StyleName = "ActiveCaption";
             this.xrTableCell4233.Text = "Size Uom:";
             this.xrTableCell4233.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4234.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.size_" +
-                    "uom")};
-            this.xrTableCell4234.DataBindings.AddRange(xRBindingArray10);
+                    "uom")});
             this.xrTableCell4234.Name = "xrTableCell4234";
             this.xrTableCell4234.StyleName = "BoundFields";
             this.xrTableCell4234.Text = "xrTableCell138";
@@ -535,10 +508,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4235.StyleName = "ActiveCaption";
             this.xrTableCell4235.Text = "Status Code:";
             this.xrTableCell4235.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4236.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.status" +
-                    "_code")};
-            this.xrTableCell4236.DataBindings.AddRange(xRBindingArray10);
+                    "_code")});
             this.xrTableCell4236.Name = "xrTableCell4236";
             this.xrTableCell4236.StyleName = "BoundFields";
             this.xrTableCell4236.Text = "xrTableCell140";
@@ -547,10 +519,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4237.StyleName = "ActiveCaption";
             this.xrTableCell4237.Text = "Status Comments:";
             this.xrTableCell4237.Weight = 0.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4238.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.status" +
-                    "_comments")};
-            this.xrTableCell4238.DataBindings.AddRange(xRBindingArray10);
+                    "_comments")});
             this.xrTableCell4238.Name = "xrTableCell4238";
             this.xrTableCell4238.StyleName = "BoundFields";
             this.xrTableCell4238.Text = "xrTableCell142";
@@ -571,10 +542,9 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4239.Weight = 0.5D;
             this.xrTableCell4240.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Top
                         | DevExpress.XtraPrinting.BorderSide.Bottom));
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4240.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.commen" +
-                    "ts")};
-            this.xrTableCell4240.DataBindings.AddRange(xRBindingArray10);
+                    "ts")});
             this.xrTableCell4240.Name = "xrTableCell4240";
             this.xrTableCell4240.StyleName = "BoundFields";
             this.xrTableCell4240.StylePriority.UseBorders = false;
@@ -627,59 +597,51 @@ namespace DevexUserDefinedTemplates {
             this.xrTableCell4442});
             this.xrTableRow699.Name = "xrTableRow699";
             this.xrTableRow699.Weight = 11.5D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4435.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.item_ad" +
-                    "dress.address_type")};
-            this.xrTableCell4435.DataBindings.AddRange(xRBindingArray10);
+                    "dress.address_type")});
             this.xrTableCell4435.Name = "xrTableCell4435";
             this.xrTableCell4435.Text = "xrTableCell2";
             this.xrTableCell4435.Weight = 0.11111111111111111D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4436.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.item_ad" +
-                    "dress.address")};
-            this.xrTableCell4436.DataBindings.AddRange(xRBindingArray10);
+                    "dress.address")});
             this.xrTableCell4436.Name = "xrTableCell4436";
             this.xrTableCell4436.Text = "xrTableCell9";
             this.xrTableCell4436.Weight = 0.20524687590422452D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4437.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.item_ad" +
-                    "dress.town")};
-            this.xrTableCell4437.DataBindings.AddRange(xRBindingArray10);
+                    "dress.town")});
             this.xrTableCell4437.Name = "xrTableCell4437";
             this.xrTableCell4437.Text = "xrTableCell16";
             this.xrTableCell4437.Weight = 0.12808645742910881D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4438.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.item_ad" +
-                    "dress.city")};
-            this.xrTableCell4438.DataBindings.AddRange(xRBindingArray10);
+                    "dress.city")});
             this.xrTableCell4438.Name = "xrTableCell4438";
             this.xrTableCell4438.Text = "xrTableCell17";
             this.xrTableCell4438.Weight = 0.11111111111111111D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4439.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.item_ad" +
-                    "dress.state")};
-            this.xrTableCell4439.DataBindings.AddRange(xRBindingArray10);
+                    "dress.state")});
             this.xrTableCell4439.Name = "xrTableCell4439";
             this.xrTableCell4439.Text = "xrTableCell18";
             this.xrTableCell4439.Weight = 0.11111111111111111D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4440.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.item_ad" +
-                    "dress.country_code")};
-            this.xrTableCell4440.DataBindings.AddRange(xRBindingArray10);
+                    "dress.country_code")});
             this.xrTableCell4440.Name = "xrTableCell4440";
             this.xrTableCell4440.Text = "xrTableCell20";
             this.xrTableCell4440.Weight = 0.11548552336516202D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4441.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.item_ad" +
-                    "dress.zip")};
-            this.xrTableCell4441.DataBindings.AddRange(xRBindingArray10);
+                    "dress.zip")});
             this.xrTableCell4441.Name = "xrTableCell4441";
             this.xrTableCell4441.Text = "xrTableCell21";
             this.xrTableCell4441.Weight = 0.07767288773148148D;
-            xRBindingArray10 = new DevExpress.XtraReports.UI.XRBinding[] {
+            this.xrTableCell4442.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "report.report_transaction.transaction_goods_services.goods_services_item.item_ad" +
-                    "dress.comments")};
-            this.xrTableCell4442.DataBindings.AddRange(xRBindingArray10);
+                    "dress.comments")});
             this.xrTableCell4442.Multiline = true;
             this.xrTableCell4442.Name = "xrTableCell4442";
             this.xrTableCell4442.Text = "xrTableCell22";
