@@ -175,8 +175,7 @@ namespace goAMLXValidator {
         /// <returns>FileInfo</returns>
         public static FileInfo GetFileInfoFromFile(string strFileName) {
             try {
-                FileInfo objInfo = new FileInfo(strFileName);
-                return objInfo;
+                return new FileInfo(strFileName);
             } catch (Exception ex) {
                 throw ex;
             }
@@ -187,9 +186,7 @@ namespace goAMLXValidator {
             // Decoding as ASCII turns every non-ASCII byte into '?', so schemas containing such
             // characters are altered before parsing.
             string strSchema = System.Text.Encoding.ASCII.GetString(buffer);
-            XmlSchema oSchema = new XmlSchema();
-            oSchema = XmlSchema.Read(new StringReader(strSchema), null);
-            return oSchema;
+            return XmlSchema.Read(new StringReader(strSchema), null);
         }
 
         private XmlDocument GetXMLDocumentFromFile(string strFileName) {

@@ -106,7 +106,7 @@ namespace goAMLXValidator {
 
                 XmlNodeReader nodeReader = new XmlNodeReader(xmlDocument);
                 using (XmlReader reader = XmlReader.Create(nodeReader, settings)) {
-                    while (reader.Read()) ;;
+                    while (reader.Read()) ;
                 }                
 
 
@@ -144,7 +144,7 @@ namespace goAMLXValidator {
                 // where its message is added to _sbResult.
                 XmlReader reader = XmlReader.Create(xmlDoc, settings);              
 
-                while (reader.Read()) ;;
+                while (reader.Read()) ;
                 reader.Close();
 
                 if (blValidationError) {
@@ -195,8 +195,7 @@ namespace goAMLXValidator {
 
         public static FileInfo GetFileInfoFromFile(string strFileName) {
             try {
-                FileInfo objInfo = new FileInfo(strFileName);
-                return objInfo;
+                return new FileInfo(strFileName);
             } catch (Exception ex) {
                 throw ex;
             }
@@ -205,9 +204,7 @@ namespace goAMLXValidator {
         private XmlSchema GetSchemaFromFile(string strFileName) {
             byte[] buffer = GetByteArrayFromFile(GetFileInfoFromFile(strFileName));            
             string strSchema = System.Text.Encoding.ASCII.GetString(buffer);
-            XmlSchema oSchema = new XmlSchema();
-            oSchema = XmlSchema.Read(new StringReader(strSchema), null);
-            return oSchema;
+            return XmlSchema.Read(new StringReader(strSchema), null);
         }
 
         private XmlDocument GetXMLDocumentFromFile(string strFileName) {
