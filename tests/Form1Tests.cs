@@ -11,6 +11,19 @@ namespace SchemaValidatorWithPreview.Tests {
             return form;
         }
 
+        private static string ProcessText(string xmlText) {
+            string folder = Gui.TempFolder();
+            string xml = Path.Combine(folder, "report.xml");
+            File.WriteAllText(xml, xmlText);
+            string result;
+            using (Form1 form = FormFor(xml)) {
+                Gui.Click(form, "btnProcess_Click");
+                result = Gui.Box(form, "txtResult").Text;
+            }
+            Directory.Delete(folder, true);
+            return result;
+        }
+
         [Fact]
         public void Process_reports_a_valid_file_as_valid() {
             using (Form1 form = FormFor(Gui.Data("valid.xml"))) {
@@ -35,29 +48,13 @@ namespace SchemaValidatorWithPreview.Tests {
 
         [Fact]
         public void Process_counts_a_schema_warning_as_an_error() {
-            string folder = Gui.TempFolder();
-            string xml = Path.Combine(folder, "note.xml");
-            File.WriteAllText(xml, "<note xmlns=\"urn:other\">no schema for this namespace</note>");
-            string result;
-            using (Form1 form = FormFor(xml)) {
-                Gui.Click(form, "btnProcess_Click");
-                result = Gui.Box(form, "txtResult").Text;
-            }
-            Directory.Delete(folder, true);
+            string result = ProcessText("<note xmlns=\"urn:other\">no schema for this namespace</note>");
             Assert.StartsWith("Error #:1 Line Number: 1 ", result);
         }
 
         [Fact]
         public void Process_shows_why_a_badly_formed_file_could_not_be_validated() {
-            string folder = Gui.TempFolder();
-            string xml = Path.Combine(folder, "broken.xml");
-            File.WriteAllText(xml, "<report><rentity_id>15</rentity_id><submission_code>E");
-            string result;
-            using (Form1 form = FormFor(xml)) {
-                Gui.Click(form, "btnProcess_Click");
-                result = Gui.Box(form, "txtResult").Text;
-            }
-            Directory.Delete(folder, true);
+            string result = ProcessText("<report><rentity_id>15</rentity_id><submission_code>E");
             Assert.StartsWith("Error attempting to validate against schema \n\n", result);
         }
 
