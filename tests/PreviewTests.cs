@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -9,19 +8,15 @@ namespace SchemaValidatorWithPreview.Tests {
     public class PreviewTests {
         [Fact]
         public void Preview_shows_the_files_own_data_under_the_reports_captions() {
-            string folder = Gui.TempFolder();
-            string xml = Path.Combine(folder, "report.xml");
-            File.Copy(Gui.Data("valid.xml"), xml);
             string preview;
             using (var form = new Form1()) {
-                Gui.Box(form, "txtXML").Text = xml;
+                Gui.Box(form, "txtXML").Text = Gui.Data("valid.xml");
                 Gui.Click(form, "btnPreview_Click");
                 Form window = Application.OpenForms.Cast<Form>().Single(open => open.Text == "Preview");
                 preview = window.Controls.OfType<TextBox>().Single().Text;
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), open => open is WaitDialogForm);
                 window.Close();
             }
-            Directory.Delete(folder, true);
             Assert.Contains("REF-2024-0042", preview);
             Assert.Contains("TX-1001", preview);
             Assert.Contains("TX-1002", preview);

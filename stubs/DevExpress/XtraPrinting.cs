@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress printing types that the report's designer code sets.
 namespace DevExpress.XtraPrinting {
     [System.Flags]
-    public enum BorderSide { None = 0, Left = 1, Top = 2, Right = 4, Bottom = 8, All = Left | Top | Right | Bottom }
+    public enum BorderSide { Left = 1, Top = 2, Right = 4, Bottom = 8, All = Left | Top | Right | Bottom }
 
     public enum TextAlignment { TopLeft, TopCenter, MiddleLeft, MiddleCenter }
 

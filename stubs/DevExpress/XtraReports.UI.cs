@@ -19,8 +19,8 @@ namespace DevExpress.XtraReports.UI {
         public bool KeepTogether { get; set; }
         public string Bookmark { get; set; }
         public XRControl BookmarkParent { get; set; }
-        public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
-        public XRControlCollection Controls { get; } = new XRControlCollection();
+        public List<XRBinding> DataBindings { get; } = new List<XRBinding>();
+        public List<XRControl> Controls { get; } = new List<XRControl>();
         public StylePriority StylePriority { get; } = new StylePriority();
         public PointFloat LocationFloat { get; set; }
         public SizeF SizeF { get; set; }
@@ -57,11 +57,11 @@ namespace DevExpress.XtraReports.UI {
 
     public class XRTableRow : XRControl {
         public double Weight { get; set; }
-        public XRTableCellCollection Cells { get; } = new XRTableCellCollection();
+        public List<XRTableCell> Cells { get; } = new List<XRTableCell>();
     }
 
     public class XRTable : XRControl {
-        public XRTableRowCollection Rows { get; } = new XRTableRowCollection();
+        public List<XRTableRow> Rows { get; } = new List<XRTableRow>();
     }
 
     public class Band : XRControl {
@@ -82,7 +82,7 @@ namespace DevExpress.XtraReports.UI {
     public class XtraReportBase : Band {
         public object DataSource { get; set; }
         public string DataMember { get; set; }
-        public BandCollection Bands { get; } = new BandCollection();
+        public List<Band> Bands { get; } = new List<Band>();
         public ReportPrintOptions ReportPrintOptions { get; } = new ReportPrintOptions();
     }
 
@@ -147,14 +147,4 @@ namespace DevExpress.XtraReports.UI {
         public string DataMember { get; }
         public string FormatString { get; }
     }
-
-    public class XRBindingCollection : List<XRBinding> { }
-
-    public class XRControlCollection : List<XRControl> { }
-
-    public class XRTableRowCollection : List<XRTableRow> { }
-
-    public class XRTableCellCollection : List<XRTableCell> { }
-
-    public class BandCollection : List<Band> { }
 }
